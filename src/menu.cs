@@ -1390,6 +1390,7 @@ public class menu : MonoBehaviour
 		}
 		}
 		}
+		}
 		
 		// Also runs every pass, so "OOP_team" always mirrors OOP_team_select, even in career,
 		// where the value is left at its last friendly or default pick.
@@ -1522,7 +1523,6 @@ public class menu : MonoBehaviour
 			OOP_next = false;
 		}
   		}
-		}
 	}
 	
 }
