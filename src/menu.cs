@@ -259,6 +259,7 @@ public class menu : MonoBehaviour
 		
 		select_oop_for_career_bool =false;
 		
+		friendly_next =false;
 		OOP_next =false;
 		}
 		}
