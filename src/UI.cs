@@ -536,7 +536,7 @@ public class UI : MonoBehaviour
 							// the final draw. The prefs writes here leave final as "false" until
 							// the next button is pressed.
 							if (PlayerPrefs.GetString ("semifinal_match") == "true") {
-								if (GUI.Button (new Rect (Screen.width * 0.425f, Screen.height * 0.5f, Screen.width * 0.13f, Screen.height * 0.2f), "", Gameplay.customStyles [21])) {
+								if (GUI.Button (new Rect (Screen.width * 0.71f, Screen.height * 0.7f, Screen.width * 0.13f, Screen.height * 0.2f), "", Gameplay.customStyles [21])) {
 									audio.Play (100);
 									audio.PlayOneShot (click);
 									
