@@ -662,14 +662,14 @@ public class UI : MonoBehaviour
 					if (GUI.Button (new Rect (Screen.width * 0.71f, Screen.height * 0.7f, Screen.width * 0.13f, Screen.height * 0.2f), "", Gameplay.customStyles [21])) {
 						
 						Application.LoadLevel (2);
-						// Moves the cup run from semifinal to final. If both flags are "true" at
-						// once, both panels would draw together.
+						// Moves the cup run from semifinal to final. The final panel is drawn only
+						// when the semifinal one is not, so this pass keeps OOP_team as set above.
 						PlayerPrefs.SetString ("semifinal_match", "false");
 						PlayerPrefs.SetString ("final", "true");
 					}	
 				}
 				
-				if (PlayerPrefs.GetString ("final") == "true") {			
+				else if (PlayerPrefs.GetString ("final") == "true") {			
 					GUI.DrawTexture (new Rect (Screen.width * 0f, Screen.height * 0f, Screen.width * 1f, Screen.height * 1f), BG);
 					GUI.DrawTexture (new Rect (Screen.width * 0.06f, Screen.height * 0.06f, Screen.width * 0.87f, Screen.height * 0.87f), panel);
 					// The final opponent comes from the third1 pref, with its badge from
