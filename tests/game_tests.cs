@@ -201,7 +201,7 @@ public class game_tests : IDisposable
 	public void match_starts_at_nil_nil_with_the_clock_running_at_the_half_length_and_the_sound_choice ()
 	{
 		play ("click 2", "click 30");
-		string output = play (friendly, kick_off_one_minute_halves, new[] { "wait 30", "show" });
+		string output = play (friendly, new[] { "set ply_goals 5", "set oop_goals 2" }, kick_off_one_minute_halves, new[] { "wait 30", "show" });
 		Assert.Equal (new[] { "scene 3 timescale 1", "button 1", "button 4", "button 6", "label 0 22", "label 11 0", "label 11 0", "button 17" }, screen (output));
 		Assert.Equal (0f, AudioListener.volume);
 	}
