@@ -69,7 +69,7 @@ namespace UnityEngine
 			Console.WriteLine (message);
 		}
 
-		/// <summary>Calls the named method after time, then every repeat_rate seconds of scaled game time.</summary>
+		/// <summary>Calls the named method after time, then every repeatRate seconds of scaled game time.</summary>
 		public void InvokeRepeating (string methodName, float time, float repeatRate)
 		{
 			engine.repeating_calls.Add (new repeating_call { target = this, method = methodName, due = engine.game_time + time, rate = repeatRate });
