@@ -348,8 +348,8 @@ public class menu : MonoBehaviour
 		}
 		}
 		
-		// Career team choice screen. Its own arrows do not avoid OOP_team_select, because career
-		// has no opponent pick.
+		// Career team choice screen. Its arrows reach every team, because career has no opponent
+		// pick; landing on OOP_team_select moves that pick to the team just left, so the two differ.
 		if(!check_mode_bool && Career_mode_bool && !friendly_mode_bool && !half_mints_bool)
 		{
 		
@@ -370,6 +370,10 @@ public class menu : MonoBehaviour
 		ply_team_select++;
 		 
 		 print("player team " + ply_team_select );
+		if(ply_team_select == OOP_team_select)
+		{
+			OOP_team_select = ply_team_select -1;
+		}
 		}
 		}
 		if(GUI.Button(new Rect(Screen.width*0.05f,Screen.height*0.43f,Screen.width*0.1f,Screen.height*0.1f),"",main_menu_skin.customStyles[7]))
@@ -384,6 +388,10 @@ public class menu : MonoBehaviour
 		ply_team_select--;
 		
 		print(ply_team_select );
+		if(ply_team_select == OOP_team_select)
+		{
+			OOP_team_select = ply_team_select +1;
+		}
 		}
 		}
 		
@@ -1394,7 +1402,7 @@ public class menu : MonoBehaviour
 		}
 		
 		// Also runs every pass, so "OOP_team" always mirrors OOP_team_select, even in career,
-		// where the value is left at its last friendly or default pick.
+		// where the value is its last friendly or default pick, moved off the player's team.
 		switch(OOP_team_select)
 		{
 		case 1:

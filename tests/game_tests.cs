@@ -158,6 +158,15 @@ public class game_tests : IDisposable
 
 		output = play (career, new[] { "show" });
 		Assert.Contains ("36", buttons (output));
+
+		// A career pick of the opponent's team 4 moves the opponent to the team just left, so a
+		// later friendly is not set up against itself: 2 right to 4 leaves 3, 5 left to 4 leaves 5.
+		play ("click 1", "click 5", "click 6", "click 6", "click 28", "click 1", "click 4", "click 10", "click 10");
+		Assert.Equal ("West London Blues", PlayerPrefs.GetString ("ply_team"));
+		Assert.Equal ("Manchester Devils", PlayerPrefs.GetString ("OOP_team"));
+		play ("click 1", "click 4", "click 6", "click 6", "click 28", "click 1", "click 5", "click 7");
+		Assert.Equal ("West London Blues", PlayerPrefs.GetString ("ply_team"));
+		Assert.Equal ("Milan Galaxy", PlayerPrefs.GetString ("OOP_team"));
 	}
 
 	[Fact]
