@@ -83,6 +83,10 @@ public class menu : MonoBehaviour
 		PlayerPrefs.SetString("sound_assign","done");
 		PlayerPrefs.Save();
 		}
+		if(PlayerPrefs.GetString("sound") == "false")
+		{
+			AudioListener.volume =0;
+		}
 		
 		// These tournament and mode prefs are reset every time the menu scene starts, so a new
 		// session never resumes a half-finished cup or mode choice.
