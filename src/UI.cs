@@ -249,6 +249,7 @@ public class UI : MonoBehaviour
 					}
 					
 					if (GUI.Button (new Rect (Screen.width * 0.511f, Screen.height * 0.5f, Screen.width * 0.13f, Screen.height * 0.2f), "", Gameplay.customStyles [13])) {
+						Time.timeScale = 1f;
 						Application.LoadLevel (1);
 						
 					}
@@ -427,6 +428,7 @@ public class UI : MonoBehaviour
 						Time.timeScale=0f;
 						if (GUI.Button (new Rect (Screen.width * 0.3f, Screen.height * 0.5f, Screen.width * 0.13f, Screen.height * 0.2f), "", Gameplay.customStyles [18])) {
 							
+							Time.timeScale = 1f;
 							Application.LoadLevel (1);
 							
 						}
