@@ -3,8 +3,9 @@ using UnityEngine;
 /// <summary>
 /// The career cup draw of the menu scene. Career Next sets start_control_bool; the next Update puts
 /// the seven teams other than player_team into slots 1 to 7 at random (the player's team keeps slot
-/// 8), plays out the other ties with random winners and writes the later rounds' prefs, then raises
-/// draw_bool for menu's draw screen. Teams are numbered 1 to 8 in menu's order.
+/// 8, and its first opponent, menu's "OOP_team", slot 6), plays out the other ties with random
+/// winners and writes the later rounds' prefs, then raises draw_bool for menu's draw screen. Teams
+/// are numbered 1 to 8 in menu's order.
 /// </summary>
 public class check_rand : MonoBehaviour
 {
@@ -36,6 +37,9 @@ public class check_rand : MonoBehaviour
 			int j = Random.Range (1, i + 1);
 			(team_in_slot [i], team_in_slot [j]) = (team_in_slot [j], team_in_slot [i]);
 		}
+		// Slot 6 meets the player first, so it takes the opponent that menu writes to "OOP_team".
+		int opponent_slot = System.Array.IndexOf (team_in_slot, System.Array.IndexOf (team_names, PlayerPrefs.GetString ("OOP_team")));
+		(team_in_slot [6], team_in_slot [opponent_slot]) = (team_in_slot [opponent_slot], team_in_slot [6]);
 
 		int[] slot_of_team = new int[9];
 		for (slot = 1; slot <= 8; slot++) {

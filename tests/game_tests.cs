@@ -155,9 +155,11 @@ public class game_tests : IDisposable
 		Assert.Contains (PlayerPrefs.GetInt ("third_oop"), new[] { PlayerPrefs.GetInt ("second_team1_int"), PlayerPrefs.GetInt ("second_team2_int") });
 		Assert.Equal (names [PlayerPrefs.GetInt ("second_team_int")], PlayerPrefs.GetString ("second_team3"));
 		Assert.Equal (names [PlayerPrefs.GetInt ("third_oop")], PlayerPrefs.GetString ("third1"));
+		Assert.Equal (6, slot_of_team [Array.IndexOf (names, PlayerPrefs.GetString ("OOP_team"))]);
 
 		output = play (career, new[] { "show" });
 		Assert.Contains ("36", buttons (output));
+		Assert.Equal (6, check_rand.west_london_int);
 
 		// A career pick of the opponent's team 4 moves the opponent to the team just left, so a
 		// later friendly is not set up against itself: 2 right to 4 leaves 3, 5 left to 4 leaves 5.
